@@ -11,7 +11,7 @@ namespace MileRix
 
         private PictureBox[] pic_képek = new PictureBox[5];
 
-        private string pth = new programpath().path + "rakosgat\\";
+        private string pth = new programpath().path + "rakosgat" + System.IO.Path.DirectorySeparatorChar;
 
         private Point gomblenyomás_helye = new Point();
 
@@ -273,12 +273,12 @@ namespace MileRix
 
         /// <summary>
         /// True when a square of side méret at this position stays above the floor and overlaps no
-        /// other tile. A bottom lying exactly on the floor counts as blocked.
+        /// other tile.
         /// </summary>
         private bool esésellenőr(int fent, int baloldalt, int méret)
         {
             bool sikerültesnie = true;
-            if ((fent + méret) >= pic_tároló.ClientRectangle.Height)
+            if ((fent + méret) > pic_tároló.ClientRectangle.Height)
             {
                 sikerültesnie = false;
             }
@@ -402,8 +402,8 @@ namespace MileRix
 
         private void próbaToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Hiding a modal form ends its ShowDialog and returns control to the launcher.
-            this.Hide();
+            // Closing a modal form ends its ShowDialog and returns control to the launcher.
+            this.Close();
         }
 
         private void súgóToolStripMenuItem1_Click(object sender, EventArgs e)

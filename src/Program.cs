@@ -14,7 +14,7 @@ namespace MileRix
             Application.EnableVisualStyles();
             // Must run before any window is created, or it throws.
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new Form_háttér());
+            Application.Run(new Form_indítóablak());
         }
     }
 }

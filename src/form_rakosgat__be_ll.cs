@@ -25,13 +25,13 @@ namespace MileRix
         }
 
         /// <summary>
-        /// The base handler, subscribed first, has already set the OK flag. Hide keeps this
-        /// instance and its values.
+        /// The base handler, subscribed first, has already set the OK flag. Closing a modal form
+        /// does not dispose it, so this instance keeps its values.
         /// </summary>
         private void button_ok_Click(object sender, EventArgs e)
         {
             beállításmentés();
-            this.Hide();  
+            this.Close();  
         }
 
         private void beállításmentés()
