@@ -9,17 +9,16 @@ namespace MileRix.Tests
     {
         private Form_rakosgató játék;
 
-        private Form_rakosgató Indít(int elemszám, int változás, bool képkeret)
+        private void Indít(int elemszám, int változás, bool képkeret)
         {
             Rakosgató_beállítás(elemszám, változás, képkeret);
             játék = new Form_rakosgató();
             játék.Show();
-            return játék;
         }
 
         public void Dispose()
         {
-            játék.Dispose();
+            játék?.Dispose();
         }
 
         private PictureBox[] Képek => Mező<PictureBox[]>(játék, "pic_képek");
@@ -134,7 +133,7 @@ namespace MileRix.Tests
         [Fact]
         public void Alacsony_tárolónál_sok_képpel_nő_a_legkisebb_megengedett_százalék()
         {
-            Indít(2, 90, true);
+            Rakosgató_beállítás(2, 90, true);
             using (Form_rakosgató_beáll beáll = new Form_rakosgató_beáll(200))
             {
                 NumericUpDown változás = Mező<NumericUpDown>(beáll, "ud_valtozasmerteke");
