@@ -50,6 +50,7 @@ namespace MileRix
             }
 
             beolvasott_adat = regisztrációs_adatbázis.GetValue(adatnév, alapérték).ToString();
+            regisztrációs_adatbázis.Close();
             return beolvasott_adat;
         }
         /// <summary>
@@ -60,6 +61,7 @@ namespace MileRix
         {
             RegistryKey kulcs = Registry.CurrentUser.CreateSubKey("software\\dratetec\\szókincstár\\" + játék);
             kulcs.SetValue(adatnév, érték);
+            kulcs.Close();
         }    
         /// <summary>
         /// Any string other than the named directions centers on that axis and ignores térköz.

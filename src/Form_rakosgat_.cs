@@ -311,6 +311,8 @@ namespace MileRix
             foreach (PictureBox k in pic_képek)
             {
                 pic_tároló.Controls.Remove(k);
+                k?.Image.Dispose();
+                k?.Dispose();
             }
         }
 

@@ -48,6 +48,7 @@ namespace MileRix
                 int választott = rnd.Next(hangok.Count);
                 hangfájlok[i] = hangok[választott];
                 hangok.RemoveAt(választott);
+                pic_képek[i].Image?.Dispose();
                 pic_képek[i].Image = Image.FromFile(Path.ChangeExtension(hangfájlok[i], ".wmf"));
             }
             cél = rnd.Next(pic_képek.Length);
