@@ -36,7 +36,7 @@ namespace MileRix
             this.újJátékToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.beállításokToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripSeparator();
-            this.próbaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.kilépToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.súgóToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.súgóToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             ((System.ComponentModel.ISupportInitialize)(this.pic_tároló)).BeginInit();
@@ -89,7 +89,7 @@ namespace MileRix
             this.újJátékToolStripMenuItem,
             this.beállításokToolStripMenuItem,
             this.toolStripMenuItem1,
-            this.próbaToolStripMenuItem});
+            this.kilépToolStripMenuItem});
             this.fájlToolStripMenuItem.Name = "fájlToolStripMenuItem";
             this.fájlToolStripMenuItem.Size = new System.Drawing.Size(36, 20);
             this.fájlToolStripMenuItem.Text = "&Fájl";
@@ -115,12 +115,12 @@ namespace MileRix
             this.toolStripMenuItem1.Name = "toolStripMenuItem1";
             this.toolStripMenuItem1.Size = new System.Drawing.Size(167, 6);
             // 
-            // próbaToolStripMenuItem
+            // kilépToolStripMenuItem
             // 
-            this.próbaToolStripMenuItem.Name = "próbaToolStripMenuItem";
-            this.próbaToolStripMenuItem.Size = new System.Drawing.Size(170, 22);
-            this.próbaToolStripMenuItem.Text = "&Kilép";
-            this.próbaToolStripMenuItem.Click += new System.EventHandler(this.próbaToolStripMenuItem_Click);
+            this.kilépToolStripMenuItem.Name = "kilépToolStripMenuItem";
+            this.kilépToolStripMenuItem.Size = new System.Drawing.Size(170, 22);
+            this.kilépToolStripMenuItem.Text = "&Kilép";
+            this.kilépToolStripMenuItem.Click += new System.EventHandler(this.kilépToolStripMenuItem_Click);
             // 
             // súgóToolStripMenuItem
             // 
@@ -168,7 +168,7 @@ namespace MileRix
         private System.Windows.Forms.ToolStripMenuItem fájlToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem újJátékToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem beállításokToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem próbaToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem kilépToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem súgóToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem súgóToolStripMenuItem1;

@@ -402,7 +402,7 @@ namespace MileRix
             }
         }
 
-        private void próbaToolStripMenuItem_Click(object sender, EventArgs e)
+        private void kilépToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Closing a modal form ends its ShowDialog and returns control to the launcher.
             this.Close();

@@ -17,7 +17,7 @@ namespace MileRix.Tests
                 {
                     rejtve = !indító.Visible;
                     // Fájl / Kilép
-                    Mező<ToolStripMenuItem>(játék, "próbaToolStripMenuItem").PerformClick();
+                    Mező<ToolStripMenuItem>(játék, "kilépToolStripMenuItem").PerformClick();
                 });
                 Assert.True(rejtve);
                 Assert.True(indító.Visible);
