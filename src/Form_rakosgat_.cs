@@ -392,11 +392,11 @@ namespace MileRix
 
         private void beállításokToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Form_rakosgató_beáll f4 = new Form_rakosgató_beáll
+            Form_rakosgató_beáll beállítóablak = new Form_rakosgató_beáll
                 (pic_tároló.ClientRectangle.Height);
-            f4.ShowDialog();
+            beállítóablak.ShowDialog();
             // Tiles are rebuilt only when the settings were confirmed.
-            if (f4.ok_gomb_lenyomva)
+            if (beállítóablak.ok_gomb_lenyomva)
             {
                 beáll();
             }
@@ -410,9 +410,9 @@ namespace MileRix
 
         private void súgóToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            Form_súgó f8 = new Form_súgó(new programpath().path +
+            Form_súgó súgóablak = new Form_súgó(new programpath().path +
                 "sugo\\rakosgato.mht");
-            f8.ShowDialog();
+            súgóablak.ShowDialog();
         }
     }
 }
