@@ -112,16 +112,16 @@ namespace MileRix
         }
 
         /// <summary>
-        /// Returns 1 + p_2 + p_2^2 + ... over p terms. If p is 0, it returns 0.
+        /// Returns 1 + arány + arány^2 + ... over darab terms. If darab is 0, it returns 0.
         /// </summary>
-        double osztó(int p, double p_2)
+        double osztó(int darab, double arány)
         {
             double osztó = 0;
-            double segéd = 1;
-            for (int i = 0; i < p; i++)
+            double hatvány = 1;
+            for (int i = 0; i < darab; i++)
             {
-                osztó += segéd;
-                segéd *= p_2;
+                osztó += hatvány;
+                hatvány *= arány;
             }
             return osztó;
         }

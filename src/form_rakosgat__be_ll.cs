@@ -85,17 +85,17 @@ namespace MileRix
         }
 
         /// <summary>
-        /// Returns 1 + p_2 + ... + p_2^(p-1). Here p is at least 2.
+        /// Returns 1 + arány + ... + arány^(darab-1). Here darab is at least 2.
         /// </summary>
-        private double osztó(int p, double p_2)
+        private double osztó(int darab, double arány)
         {
 
             double osztó = 0;
-            double ism = 1;
-            for (int i = 0; i < p; i++)
+            double hatvány = 1;
+            for (int i = 0; i < darab; i++)
             {
-                osztó = osztó + ism;
-                ism = ism * p_2;
+                osztó = osztó + hatvány;
+                hatvány = hatvány * arány;
 
             }
             return osztó;
