@@ -133,20 +133,20 @@ namespace MileRix
         private void pic_képek_MouseUp(object sender, MouseEventArgs e)
         {
             
-            bool segéd;
+            bool mozdult;
             do
             {
-                segéd = false;
+                mozdult = false;
                 for (int i = 0; i < pic_képek.Length; i++)
                 {
                     PictureBox k1 = pic_képek[i];
                     while (esésellenőr(k1.Top + 1, k1.Left, k1.Width))
                     {
                         k1.Top += 1;
-                        segéd = true;
+                        mozdult = true;
                     }
                 }
-            } while (segéd);
+            } while (mozdult);
         }
 
         private void pic_képek_MouseMove(object sender, MouseEventArgs e)
@@ -164,7 +164,7 @@ namespace MileRix
                 elmozdulásérték.Y = e.Y - gomblenyomás_helye.Y;
                 ujhely.X = pb.Left + elmozdulásérték.X;
                 ujhely.Y = pb.Top + elmozdulásérték.Y;
-                int segéd;
+                int lépés;
                 if (esésellenőr(ujhely.Y, ujhely.X, pb.Width))
                 {
                     pb.Top = ujhely.Y;
@@ -189,16 +189,16 @@ namespace MileRix
                     else
                     {
                         //Y tengely menti elmozdulás
-                        segéd = elmozdulásérték.Y;
-                        while (segéd != 0)
+                        lépés = elmozdulásérték.Y;
+                        while (lépés != 0)
                         {
-                            ujhely.Y = pb.Top + segéd;
+                            ujhely.Y = pb.Top + lépés;
                             if (esésellenőr(ujhely.Y, pb.Left, pb.Width))
                             {
                                 pb.Top = ujhely.Y;
                                 break;
                             }
-                            segéd -= Math.Sign(elmozdulásérték.Y);
+                            lépés -= Math.Sign(elmozdulásérték.Y);
                         }
                     }
 
@@ -215,10 +215,10 @@ namespace MileRix
                     }
                     else
                     {
-                        segéd = elmozdulásérték.X;
-                        while (segéd != 0)
+                        lépés = elmozdulásérték.X;
+                        while (lépés != 0)
                         {
-                            ujhely.X = pb.Left + segéd;
+                            ujhely.X = pb.Left + lépés;
                             if (esésellenőr(pb.Top, ujhely.X, pb.Width))
                             {
                                 // The first free offset is used only inside the half-width limit.
@@ -234,7 +234,7 @@ namespace MileRix
                                 pb.Left = ujhely.X;
                                 break;
                             }
-                            segéd -= Math.Sign(elmozdulásérték.X);
+                            lépés -= Math.Sign(elmozdulásérték.X);
                         }
                     }
                 }
