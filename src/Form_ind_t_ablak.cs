@@ -24,7 +24,7 @@ namespace MileRix
         /// </summary>
         private void programindítás(object sender)
         {
-            Button gomb = ((Button)sender);
+            Button gomb = (Button)sender;
             Form program = new Form();
             switch (gomb.Text)
             {

@@ -52,7 +52,7 @@ namespace MileRix
             int valtozas = Convert.ToInt16(adatbeolvasó("rakosgato", "valtozas",
                 "90"));
             // The stored value is a percentage, so the default 90 gives a ratio of 0.9.
-            változásmértéke = ((double)(valtozas)) / 100;
+            változásmértéke = (double)valtozas / 100;
 
             pic_képek = new PictureBox[elemek_száma];
             for (int i = 0; i < pic_képek.Length; i++)
